@@ -35,7 +35,8 @@ namespace TestWindowsApp.ViewModels
 
 
     /// <summary>
-    /// Global scope gives one aspect instance for all targets, shared through g.
+    /// Global scope gives one aspect instance for all targets; it raises its events on g, which
+    /// every view model subscribes on.
     /// </summary>
     [Aspect(Scope.Global)]
     [Mixin(typeof(INotifyPropertyChanged))]
@@ -57,12 +58,12 @@ namespace TestWindowsApp.ViewModels
             // The advice runs after every public setter, so only setters carrying Notify raise an
             // event for their own name.
             if (triggers.OfType<NotifyAttribute>().Any())
-                PropertyChanged(source, new PropertyChangedEventArgs(propName));
+                g.PropertyChanged(source, new PropertyChangedEventArgs(propName));
 
             // A null list from params is treated as no extra names.
             foreach (var na in triggers.OfType<NotifyAlsoAttribute>())
             foreach (var alsoProp in na.NotifyAlso ?? new string[] { })
-                PropertyChanged(source, new PropertyChangedEventArgs(alsoProp));
+                g.PropertyChanged(source, new PropertyChangedEventArgs(alsoProp));
         }
     }
 }
