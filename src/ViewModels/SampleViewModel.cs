@@ -85,7 +85,7 @@ namespace TestWindowsApp.ViewModels
         }
 
         /// <summary>
-        /// No view control binds to Report, so it keeps the value set in the constructor.
+        /// Set by the Report radio buttons, whose text must match it.
         /// </summary>
         [Notify]
         public string Report
