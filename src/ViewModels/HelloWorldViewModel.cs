@@ -49,8 +49,8 @@ namespace TestWindowsApp.ViewModels
         /// </summary>
         public event PropertyChangedEventHandler PropertyChanged
         {
-            add => NotifyAspect.g.PropertyChanged += value;
-            remove => NotifyAspect.g.PropertyChanged -= value;
+            add => NotifyAspect.Global.PropertyChanged += value;
+            remove => NotifyAspect.Global.PropertyChanged -= value;
         }
     }
 }

@@ -35,14 +35,14 @@ namespace TestWindowsApp.ViewModels
 
 
     /// <summary>
-    /// Global scope gives one aspect instance for all targets; it raises its events on g, which
-    /// every view model subscribes on.
+    /// Global scope gives one aspect instance for all targets; it raises its events on Global,
+    /// which every view model subscribes on.
     /// </summary>
     [Aspect(Scope.Global)]
     [Mixin(typeof(INotifyPropertyChanged))]
     public class NotifyAspect : INotifyPropertyChanged
     {
-        public static readonly NotifyAspect g = new NotifyAspect();
+        public static readonly NotifyAspect Global = new NotifyAspect();
         /// <summary>
         /// The empty default handler lets PropertyChanged be invoked without a null check.
         /// </summary>
@@ -58,12 +58,12 @@ namespace TestWindowsApp.ViewModels
             // The advice runs after every public setter, so only setters carrying Notify raise an
             // event for their own name.
             if (triggers.OfType<NotifyAttribute>().Any())
-                g.PropertyChanged(source, new PropertyChangedEventArgs(propName));
+                Global.PropertyChanged(source, new PropertyChangedEventArgs(propName));
 
             // A null list from params is treated as no extra names.
             foreach (var na in triggers.OfType<NotifyAlsoAttribute>())
             foreach (var alsoProp in na.NotifyAlso ?? new string[] { })
-                g.PropertyChanged(source, new PropertyChangedEventArgs(alsoProp));
+                Global.PropertyChanged(source, new PropertyChangedEventArgs(alsoProp));
         }
     }
 }

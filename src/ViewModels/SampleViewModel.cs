@@ -110,8 +110,8 @@ namespace TestWindowsApp.ViewModels
 
         public event PropertyChangedEventHandler PropertyChanged
         {
-            add => NotifyAspect.g.PropertyChanged += value;
-            remove => NotifyAspect.g.PropertyChanged -= value;
+            add => NotifyAspect.Global.PropertyChanged += value;
+            remove => NotifyAspect.Global.PropertyChanged -= value;
         }
     }
 }
