@@ -24,7 +24,7 @@ namespace TestWindowsApp.Commands
         /// <summary>
         /// Derived commands call this so bound controls ask CanExecute again.
         /// </summary>
-        protected void OnCanExecutedChanged()
+        protected void OnCanExecuteChanged()
         {
             CanExecuteChanged?.Invoke(this, new EventArgs());
         }

@@ -22,18 +22,18 @@ namespace TestWindowsApp.Commands
         /// </summary>
         public override void Execute(object parameter)
         {
-            var list = new List<string>();
+            var runnerNames = new List<string>();
             if (_config.ConsoleRunner)
-                list.Add("Console");
+                runnerNames.Add("Console");
             if (_config.TestAdapter)
-                list.Add("Adapter");
+                runnerNames.Add("Adapter");
 
-            var str = string.Join(", ", list);
+            var runners = string.Join(", ", runnerNames);
             // With no runner checked the message shows "-" instead of an empty field.
-            if (string.IsNullOrEmpty(str))
-                str = "-";
+            if (string.IsNullOrEmpty(runners))
+                runners = "-";
             MessageBox.Show(
-                $"Configuration\nRuntime: {_config.Runtime}\nReport: {_config.Report}\nRunners: {str}",
+                $"Configuration\nRuntime: {_config.Runtime}\nReport: {_config.Report}\nRunners: {runners}",
                 "Message", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
     }

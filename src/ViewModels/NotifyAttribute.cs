@@ -61,8 +61,8 @@ namespace TestWindowsApp.ViewModels
                 Global.PropertyChanged(source, new PropertyChangedEventArgs(propName));
 
             // A null list from params is treated as no extra names.
-            foreach (var na in triggers.OfType<NotifyAlsoAttribute>())
-            foreach (var alsoProp in na.NotifyAlso ?? new string[] { })
+            foreach (var notifyAlso in triggers.OfType<NotifyAlsoAttribute>())
+            foreach (var alsoProp in notifyAlso.NotifyAlso ?? new string[] { })
                 Global.PropertyChanged(source, new PropertyChangedEventArgs(alsoProp));
         }
     }
