@@ -23,10 +23,10 @@ namespace TestWindowsApp.Commands
         public override void Execute(object parameter)
         {
             if (string.IsNullOrEmpty(_user.GivenName))
-                MessageBox.Show("Name is empty", "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show("Name is empty", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
             else
                 MessageBox.Show($"{_user.Title} {_user.GivenName} said: 'Hello World!'",
-                    "Message", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                    "Message", MessageBoxButton.OK, MessageBoxImage.Information);
         }
     }
 }

@@ -34,7 +34,7 @@ namespace TestWindowsApp.Commands
                 runners = "-";
             MessageBox.Show(
                 $"Configuration\nRuntime: {_config.Runtime}\nReport: {_config.Report}\nRunners: {runners}",
-                "Message", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                "Message", MessageBoxButton.OK, MessageBoxImage.Information);
         }
     }
 }

@@ -26,11 +26,11 @@ namespace TestWindowsApp.Commands
         public override void Execute(object parameter)
         {
             if (string.IsNullOrEmpty(_user.Email))
-                MessageBox.Show("Email is empty", "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show("Email is empty", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
             else if (!Regex.IsMatch(_user.Email, @"^.+@.+$"))
-                MessageBox.Show("Email is not valid", "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show("Email is not valid", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
             else if (string.IsNullOrEmpty(_user.Password))
-                MessageBox.Show("Password is empty", "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show("Password is empty", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
             else
             {
                 // Hides the sign-in grid and shows the app grid in a single step.
